@@ -1,6 +1,5 @@
 // Stands in for the runtime library that the code was generated against, which no registry serves; it reads and writes the console where that library showed a dialog and a console window.
 using System;
-using interpreter.data;
 using interpreter.data.numerics;
 
 namespace raptor {
